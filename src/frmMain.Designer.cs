@@ -530,6 +530,18 @@ namespace LCM4100
     }
 
     /// <summary>
+    /// 自动读取任务类型
+    /// </summary>
+    public enum AUTO_READ_TYPE
+    {
+        NONE = 0,                   //无任务
+        POWER_ON_READ_STATE = 1,    //开机读取状态
+        READ_PROGRAM_CONTENT = 2,   //选中program后读取内容
+        INSERT_ORDER_RETURN = 3,    //生成插入命令返回
+        AUTO_READ_STATE = 10,       //自动读取状态，关闭界面或未激光时暂停
+    }
+
+    /// <summary>
     /// 自动读取任务
     /// </summary>
     public struct struct_AutoReadPara
